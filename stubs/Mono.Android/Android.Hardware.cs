@@ -22,27 +22,20 @@ namespace Android.Hardware {
 	}
 
 	public sealed class Sensor : Java.Lang.Object {
-		internal Sensor (SensorType type)
-		{
-			Type = type;
-		}
-
-		public SensorType Type { get; }
+		internal Sensor () { }
 	}
 
 	public sealed class SensorEvent : Java.Lang.Object {
-		internal SensorEvent (Sensor sensor, float [] values)
+		internal SensorEvent (float [] values)
 		{
-			Sensor = sensor;
 			Values = values;
 		}
 
-		public Sensor Sensor { get; }
 		public IList<float> Values { get; }
 	}
 
 	public class SensorManager : Java.Lang.Object {
-		readonly Sensor accelerometer = new Sensor (SensorType.Accelerometer);
+		readonly Sensor accelerometer = new Sensor ();
 		readonly List<(ISensorEventListener Listener, Sensor Sensor)> registered = new ();
 
 		public Sensor GetDefaultSensor (SensorType type) => type == SensorType.Accelerometer ? accelerometer : null;
@@ -59,7 +52,7 @@ namespace Android.Hardware {
 		internal void Accelerate (float [] values)
 		{
 			foreach (var r in registered.Where (r => r.Sensor == accelerometer).ToList ())
-				r.Listener.OnSensorChanged (new SensorEvent (accelerometer, values));
+				r.Listener.OnSensorChanged (new SensorEvent (values));
 		}
 	}
 }

@@ -12,14 +12,10 @@ using StandIn;
 
 namespace Android.Views {
 	public class View : Java.Lang.Object {
-		public View (Context context)
-		{
-			Context = context;
-		}
+		public View (Context context) { }
 
 		protected View (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
 
-		public Context Context { get; }
 		public int Id { get; set; }
 		public float Alpha { get; set; } = 1;
 		public ViewGroup.LayoutParams LayoutParameters { get; set; }
@@ -30,12 +26,12 @@ namespace Android.Views {
 
 		public virtual bool OnTouchEvent (MotionEvent e) => false;
 
-		/// <summary>A Touch handler takes the event (unless it sets Handled to false); else the view's OnTouchEvent.</summary>
+		/// <summary>The Touch handlers take the event; a view without them, its OnTouchEvent.</summary>
 		internal void DispatchTouchEvent (MotionEvent e)
 		{
-			var args = new TouchEventArgs (true, e);
-			Touch?.Invoke (this, args);
-			if (Touch == null || !args.Handled)
+			if (Touch != null)
+				Touch (this, new TouchEventArgs (e));
+			else
 				OnTouchEvent (e);
 		}
 
@@ -49,13 +45,11 @@ namespace Android.Views {
 			GetType ().Name + (Id == 0 ? "" : " id=" + Phone.Current.App.NameOf ("id", Id)) + (Alpha == 1 ? "" : " alpha=" + Alpha);
 
 		public class TouchEventArgs : EventArgs {
-			public TouchEventArgs (bool handled, MotionEvent e)
+			public TouchEventArgs (MotionEvent e)
 			{
-				Handled = handled;
 				Event = e;
 			}
 
-			public bool Handled { get; set; }
 			public MotionEvent Event { get; }
 		}
 	}
@@ -77,14 +71,8 @@ namespace Android.Views {
 		public class LayoutParams : Java.Lang.Object {
 			public const int FillParent = -1;
 
-			public int Width;
-			public int Height;
-
-			public LayoutParams (int width, int height)
-			{
-				Width = width;
-				Height = height;
-			}
+			/// <summary>The phone lays nothing out, so the sizes change nothing.</summary>
+			public LayoutParams (int width, int height) { }
 		}
 	}
 
