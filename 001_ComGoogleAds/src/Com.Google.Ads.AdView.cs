@@ -411,20 +411,23 @@ namespace Com.Google.Ads {
 			if (id_setSupportedAdSizes_arrayLcom_google_ads_AdSize_ == IntPtr.Zero)
 				id_setSupportedAdSizes_arrayLcom_google_ads_AdSize_ = JNIEnv.GetMethodID (class_ref, "setSupportedAdSizes", "([Lcom/google/ads/AdSize;)V");
 			// The managed array is converted to a new Java array for the call. The resulting local
-			// ref is released below.
+			// ref is released in the finally block, even when the Java call throws.
 			IntPtr native_p0 = JNIEnv.NewArray (p0);
-			// Same dispatch rule as the other members. The array has already been converted to a
-			// Java array, and that array is what Java receives.
-			if (GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod  (Handle, id_setSupportedAdSizes_arrayLcom_google_ads_AdSize_, new JValue (native_p0));
-			else
-				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, id_setSupportedAdSizes_arrayLcom_google_ads_AdSize_, new JValue (native_p0));
-			// Java may have changed the array during the call, so it is copied back into p0 before
-			// the local ref is dropped. With a null p0 there is no Java array to copy from or
-			// release.
-			if (p0 != null) {
-				JNIEnv.CopyArray (native_p0, p0);
-				JNIEnv.DeleteLocalRef (native_p0);
+			try {
+				// Same dispatch rule as the other members. The array has already been converted to a
+				// Java array, and that array is what Java receives.
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_setSupportedAdSizes_arrayLcom_google_ads_AdSize_, new JValue (native_p0));
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, id_setSupportedAdSizes_arrayLcom_google_ads_AdSize_, new JValue (native_p0));
+			} finally {
+				// Java may have changed the array during the call, so it is copied back into p0 before
+				// the local ref is dropped. With a null p0 there is no Java array to copy from or
+				// release.
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
 			}
 		}
 
