@@ -151,18 +151,18 @@ namespace MagicBlackBall
         private void HideTriangle(int duration, Action postAnimationMethod) {
           if(_lastTriangleShown == null)
             return;
-          Animation animationFadeIn = new AlphaAnimation(1f, 0f);
-          animationFadeIn.Interpolator = new AccelerateInterpolator();
-          animationFadeIn.Duration = duration;
-          animationFadeIn.FillEnabled = true;
-          animationFadeIn.FillAfter = true;
+          Animation animationFadeOut = new AlphaAnimation(1f, 0f);
+          animationFadeOut.Interpolator = new AccelerateInterpolator();
+          animationFadeOut.Duration = duration;
+          animationFadeOut.FillEnabled = true;
+          animationFadeOut.FillAfter = true;
 
           int randomZ = (_random.Next(8, 15));
           if(_random.Next(0, 2) == 0)
             randomZ *= -1;
 
           AnimationSet animationSet = new AnimationSet(true);
-          animationSet.AddAnimation(animationFadeIn);
+          animationSet.AddAnimation(animationFadeOut);
 
           animationSet.AnimationEnd += delegate {
             _layoutRoot.RemoveView(_lastTriangleShown);
